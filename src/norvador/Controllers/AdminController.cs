@@ -1,0 +1,193 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using norvador.Models;
+namespace norvador.Controllers
+{
+    public class AdminController : Controller
+    {
+        DataClasses1DataContext obj = new DataClasses1DataContext();
+        // GET: Admin
+        public ActionResult login()
+        {
+            return View();
+        }
+        public ActionResult admin1()
+        {
+            return View();
+        }
+        public ActionResult admin()
+        {
+            Object adminSession = Session["admin"];
+            Object userSession = Session["user"];
+            String u = Request["user"];
+            String p = Request["pass"];
+            admin a = new admin();
+            user s = new user();
+            try
+            {
+                a = (from x in obj.admins where (x.admin1.Equals(u) && x.password.Equals(p)) select x).First();
+            }
+            catch(Exception e)
+            {
+
+            }
+            try
+            {
+                s = (from y in obj.users where (y.username.Equals(u) && y.password.Equals(p)) select y).First();
+
+            }
+            catch(Exception e)
+            {
+
+            }
+            if (a.admin1 != null || a.password != null)
+            {
+                Session["admin"] = a;
+                return RedirectToAction("/admin1","Admin");
+            }
+            else if (s.username != null || s.password != null)
+            {
+                Session["user"] = s;
+                return RedirectToAction("/Index", "Home");
+            }
+            return RedirectToAction("/login","Admin");
+            
+        }
+        public ActionResult Signup()
+        {
+            return View();
+        }
+        public ActionResult SignupForm()
+        {
+            String currentUser = Request["curentUsername"];
+            String newUser = Request["newUsername"];
+            String currentpassword = Request["currentPassword"];
+            String newPassword = Request["newPassword"];
+            String confirmPassword = Request["confirmPassword"];
+            admin a = new admin();
+            try
+            {
+                a = (from x in obj.admins where (x.admin1.Equals(currentUser) && x.password.Equals(currentpassword)) select x).First();
+
+
+            }
+            catch(Exception e)
+            {
+
+                return RedirectToAction("/signup", "Admin");
+            }
+            if (newPassword.Equals(confirmPassword))
+            {
+                a.admin1 = newUser;
+                a.password = newPassword;
+                obj.SubmitChanges();
+
+            }
+            else
+            {
+                return RedirectToAction("/signup", "Admin");
+            }
+            if (a != null)
+            {
+                return View();
+            }
+            return RedirectToAction("/signup", "Admin");
+        }
+        public ActionResult Signin(int id=0)
+        {
+            if (id == 1)
+            {
+                ViewBag.b = "Username already Exists...!";
+
+            }
+            else
+            {
+                ViewBag.b = "";
+            }
+            return View();
+        }
+        public ActionResult SigninForm(user u)
+        {
+            string confirmPass = Request["confirmPass"];
+            if(obj.admins.Select(x=>x.admin1).Contains(u.username) || obj.users.Select(x => x.username).Contains(u.username) || u.password != confirmPass)
+            {
+                return RedirectToAction("/Signin/1", "Admin");
+            }
+            obj.users.InsertOnSubmit(u);
+            obj.SubmitChanges();
+            return RedirectToAction("/Index", "Home");
+        }
+        public ActionResult logout()
+        {
+            Session["admin"] = null;
+            Session["user"] = null;
+            return RedirectToAction("/Index", "Home");
+        }
+        public ActionResult elec(Electrition e)
+        {
+            HttpPostedFileBase pic = Request.Files["pic"];
+            pic.SaveAs(Server.MapPath("~\\Content\\Workers\\"+ pic.FileName));
+            e.pic = "~\\Content\\Workers\\" + pic.FileName;
+            if ( Session["admin"] != null)
+            {
+                obj.Electritions.InsertOnSubmit(e);
+                obj.SubmitChanges();
+            }
+            return RedirectToAction("/admin1", "Admin");
+        }
+        public ActionResult plum(Plumber e)
+        {
+            HttpPostedFileBase pic = Request.Files["pic"];
+            pic.SaveAs(Server.MapPath("~\\Content\\Workers\\" + pic.FileName));
+            e.pic = "../../Content/Workers/" + pic.FileName;
+            if (Session["admin"] != null)
+            {
+                obj.Plumbers.InsertOnSubmit(e);
+                obj.SubmitChanges();
+            }
+            return RedirectToAction("/admin1", "Admin");
+        }
+        public ActionResult carp(Carpenter e)
+        {
+            HttpPostedFileBase pic = Request.Files["pic"];
+            pic.SaveAs(Server.MapPath("~\\Content\\Workers\\" + pic.FileName));
+            e.pic = "~\\Content\\Workers\\" + pic.FileName;
+            if (Session["admin"] != null)
+            {
+                obj.Carpenters.InsertOnSubmit(e);
+                obj.SubmitChanges();
+            }
+            return RedirectToAction("/admin1", "Admin");
+        }
+        public ActionResult AllWorkers()
+        {
+            List<Electrition> w = obj.Electritions.Select(x => x).ToList();
+            return View(w);
+        }
+        public ActionResult DeleteWorker(int id)
+        {
+            obj.Electritions.DeleteOnSubmit(obj.Electritions.Where(x => x.Id == id).First());
+            obj.SubmitChanges();
+            return RedirectToAction("/AllWorkers","Admin");
+        }
+        public ActionResult UpdateWorker(int id)
+        {
+            Electrition w = obj.Electritions.Where(x => x.Id == id).First();
+
+            return View(w);
+        }
+        public ActionResult UpdateSubmit(Electrition e)
+        {
+            Electrition w = obj.Electritions.Where(x => x.Id == e.Id).First();
+            w.Name = e.Name;
+            w.Age = e.Age;
+            obj.SubmitChanges();
+
+            return RedirectToAction("/AllWorkers", "Admin");
+        }
+    }
+}

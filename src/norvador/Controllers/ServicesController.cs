@@ -1,0 +1,39 @@
+using norvador.Models;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web.Mvc;
+
+namespace norvador.Controllers
+{
+    public class ServicesController : Controller
+    {
+        DataClasses1DataContext obj = new DataClasses1DataContext();
+
+        // GET: Services
+        public ActionResult Electrition(string s, Electrition e)
+        {
+            List<Electrition> w = new List<Electrition>();
+            ViewBag.workerID = s;
+
+            return View(obj.Electritions.Where(x => x.type.Equals("Electrition")).ToList());
+        }
+        public ActionResult Plumber(string s, Electrition e)
+        {
+            List<Electrition> w = new List<Electrition>();
+            ViewBag.workerID = s;
+            return View(obj.Electritions.Where(x => x.type.Equals("Plumber")).ToList());
+        }
+        public ActionResult Carpenter(string s, Electrition e)
+        {
+            List<Electrition> w = new List<Electrition>();
+            ViewBag.workerID = s;
+            return View(obj.Electritions.Where(x => x.type.Equals("Carpenter")).ToList());
+        }
+        public ActionResult Workers(string s, int id)
+        {
+            Electrition e = obj.Electritions.First(x => x.Id == id && x.type.Equals("Electrition"));
+            ViewBag.workerID = s;
+            return View(e);
+        }
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="norvador.MvcApplication" Language="C#" %>

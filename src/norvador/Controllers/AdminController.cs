@@ -130,7 +130,7 @@ namespace norvador.Controllers
         public ActionResult elec(Electrition e)
         {
             HttpPostedFileBase pic = Request.Files["pic"];
-            pic.SaveAs(Server.MapPath("~\\Content\\Workers\\"+ pic.FileName));
+            pic.SaveAs(Server.MapPath("~/Content/Workers/"+ pic.FileName));
             e.pic = "~\\Content\\Workers\\" + pic.FileName;
             if ( Session["admin"] != null)
             {
@@ -142,7 +142,7 @@ namespace norvador.Controllers
         public ActionResult plum(Plumber e)
         {
             HttpPostedFileBase pic = Request.Files["pic"];
-            pic.SaveAs(Server.MapPath("~\\Content\\Workers\\" + pic.FileName));
+            pic.SaveAs(Server.MapPath("~/Content/Workers/" + pic.FileName));
             e.pic = "../../Content/Workers/" + pic.FileName;
             if (Session["admin"] != null)
             {
@@ -154,7 +154,7 @@ namespace norvador.Controllers
         public ActionResult carp(Carpenter e)
         {
             HttpPostedFileBase pic = Request.Files["pic"];
-            pic.SaveAs(Server.MapPath("~\\Content\\Workers\\" + pic.FileName));
+            pic.SaveAs(Server.MapPath("~/Content/Workers/" + pic.FileName));
             e.pic = "~\\Content\\Workers\\" + pic.FileName;
             if (Session["admin"] != null)
             {

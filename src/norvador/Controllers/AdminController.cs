@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
@@ -129,11 +130,11 @@ namespace norvador.Controllers
         }
         public ActionResult elec(Electrition e)
         {
-            HttpPostedFileBase pic = Request.Files["pic"];
-            pic.SaveAs(Server.MapPath("~/Content/Workers/"+ pic.FileName));
-            e.pic = "~\\Content\\Workers\\" + pic.FileName;
             if ( Session["admin"] != null)
             {
+                HttpPostedFileBase pic = Request.Files["pic"];
+                pic.SaveAs(Server.MapPath("~/Content/Workers/"+ Path.GetFileName(pic.FileName)));
+                e.pic = "~\\Content\\Workers\\" + Path.GetFileName(pic.FileName);
                 obj.Electritions.InsertOnSubmit(e);
                 obj.SubmitChanges();
             }
@@ -141,24 +142,24 @@ namespace norvador.Controllers
         }
         public ActionResult plum(Plumber e)
         {
-            HttpPostedFileBase pic = Request.Files["pic"];
-            pic.SaveAs(Server.MapPath("~/Content/Workers/" + pic.FileName));
-            e.pic = "../../Content/Workers/" + pic.FileName;
             if (Session["admin"] != null)
             {
-                obj.Plumbers.InsertOnSubmit(e);
+                HttpPostedFileBase pic = Request.Files["pic"];
+                pic.SaveAs(Server.MapPath("~/Content/Workers/" + Path.GetFileName(pic.FileName)));
+                e.pic = "../../Content/Workers/" + Path.GetFileName(pic.FileName);
+                obj.Electritions.InsertOnSubmit(new Electrition { Name = e.Name, Age = e.Age, pic = e.pic, type = "Plumber" });
                 obj.SubmitChanges();
             }
             return RedirectToAction("/admin1", "Admin");
         }
         public ActionResult carp(Carpenter e)
         {
-            HttpPostedFileBase pic = Request.Files["pic"];
-            pic.SaveAs(Server.MapPath("~/Content/Workers/" + pic.FileName));
-            e.pic = "~\\Content\\Workers\\" + pic.FileName;
             if (Session["admin"] != null)
             {
-                obj.Carpenters.InsertOnSubmit(e);
+                HttpPostedFileBase pic = Request.Files["pic"];
+                pic.SaveAs(Server.MapPath("~/Content/Workers/" + Path.GetFileName(pic.FileName)));
+                e.pic = "~\\Content\\Workers\\" + Path.GetFileName(pic.FileName);
+                obj.Electritions.InsertOnSubmit(new Electrition { Name = e.Name, Age = e.Age, pic = e.pic, type = "Carpenter" });
                 obj.SubmitChanges();
             }
             return RedirectToAction("/admin1", "Admin");
@@ -170,8 +171,11 @@ namespace norvador.Controllers
         }
         public ActionResult DeleteWorker(int id)
         {
-            obj.Electritions.DeleteOnSubmit(obj.Electritions.Where(x => x.Id == id).First());
-            obj.SubmitChanges();
+            if (Session["admin"] != null)
+            {
+                obj.Electritions.DeleteOnSubmit(obj.Electritions.Where(x => x.Id == id).First());
+                obj.SubmitChanges();
+            }
             return RedirectToAction("/AllWorkers","Admin");
         }
         public ActionResult UpdateWorker(int id)
@@ -182,10 +186,13 @@ namespace norvador.Controllers
         }
         public ActionResult UpdateSubmit(Electrition e)
         {
-            Electrition w = obj.Electritions.Where(x => x.Id == e.Id).First();
-            w.Name = e.Name;
-            w.Age = e.Age;
-            obj.SubmitChanges();
+            if (Session["admin"] != null)
+            {
+                Electrition w = obj.Electritions.Where(x => x.Id == e.Id).First();
+                w.Name = e.Name;
+                w.Age = e.Age;
+                obj.SubmitChanges();
+            }
 
             return RedirectToAction("/AllWorkers", "Admin");
         }

@@ -22,8 +22,6 @@ namespace norvador.Controllers
         }
         public ActionResult admin()
         {
-            Object adminSession = Session["admin"];
-            Object userSession = Session["user"];
             String u = Request["user"];
             String p = Request["pass"];
             admin a = new admin();
@@ -166,7 +164,7 @@ namespace norvador.Controllers
         }
         public ActionResult AllWorkers()
         {
-            List<Electrition> w = obj.Electritions.Select(x => x).ToList();
+            List<Electrition> w = obj.Electritions.ToList();
             return View(w);
         }
         public ActionResult DeleteWorker(int id)

@@ -1,5 +1,4 @@
 using norvador.Models;
-using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 
@@ -12,20 +11,17 @@ namespace norvador.Controllers
         // GET: Services
         public ActionResult Electrition(string s, Electrition e)
         {
-            List<Electrition> w = new List<Electrition>();
             ViewBag.workerID = s;
 
             return View(obj.Electritions.Where(x => x.type.Equals("Electrition")).ToList());
         }
         public ActionResult Plumber(string s, Electrition e)
         {
-            List<Electrition> w = new List<Electrition>();
             ViewBag.workerID = s;
             return View(obj.Electritions.Where(x => x.type.Equals("Plumber")).ToList());
         }
         public ActionResult Carpenter(string s, Electrition e)
         {
-            List<Electrition> w = new List<Electrition>();
             ViewBag.workerID = s;
             return View(obj.Electritions.Where(x => x.type.Equals("Carpenter")).ToList());
         }

@@ -10,7 +10,7 @@ namespace norvador.Controllers
 {
     public class AdminController : Controller
     {
-        DataClasses1DataContext obj = new DataClasses1DataContext();
+        DataClasses1DataContext db = new DataClasses1DataContext();
         // GET: Admin
         public ActionResult login()
         {
@@ -28,7 +28,7 @@ namespace norvador.Controllers
             user s = new user();
             try
             {
-                a = (from x in obj.admins where (x.admin1.Equals(u) && x.password.Equals(p)) select x).First();
+                a = (from x in db.admins where (x.admin1.Equals(u) && x.password.Equals(p)) select x).First();
             }
             catch(Exception e)
             {
@@ -36,7 +36,7 @@ namespace norvador.Controllers
             }
             try
             {
-                s = (from y in obj.users where (y.username.Equals(u) && y.password.Equals(p)) select y).First();
+                s = (from y in db.users where (y.username.Equals(u) && y.password.Equals(p)) select y).First();
 
             }
             catch(Exception e)
@@ -70,7 +70,7 @@ namespace norvador.Controllers
             admin a = new admin();
             try
             {
-                a = (from x in obj.admins where (x.admin1.Equals(currentUser) && x.password.Equals(currentpassword)) select x).First();
+                a = (from x in db.admins where (x.admin1.Equals(currentUser) && x.password.Equals(currentpassword)) select x).First();
 
 
             }
@@ -83,7 +83,7 @@ namespace norvador.Controllers
             {
                 a.admin1 = newUser;
                 a.password = newPassword;
-                obj.SubmitChanges();
+                db.SubmitChanges();
 
             }
             else
@@ -112,12 +112,12 @@ namespace norvador.Controllers
         public ActionResult SigninForm(user u)
         {
             string confirmPass = Request["confirmPass"];
-            if(obj.admins.Select(x=>x.admin1).Contains(u.username) || obj.users.Select(x => x.username).Contains(u.username) || u.password != confirmPass)
+            if(db.admins.Select(x=>x.admin1).Contains(u.username) || db.users.Select(x => x.username).Contains(u.username) || u.password != confirmPass)
             {
                 return RedirectToAction("/Signin/1", "Admin");
             }
-            obj.users.InsertOnSubmit(u);
-            obj.SubmitChanges();
+            db.users.InsertOnSubmit(u);
+            db.SubmitChanges();
             return RedirectToAction("/Index", "Home");
         }
         public ActionResult logout()
@@ -133,8 +133,8 @@ namespace norvador.Controllers
                 HttpPostedFileBase pic = Request.Files["pic"];
                 pic.SaveAs(Server.MapPath("~/Content/Workers/"+ Path.GetFileName(pic.FileName)));
                 e.pic = "~\\Content\\Workers\\" + Path.GetFileName(pic.FileName);
-                obj.Electritions.InsertOnSubmit(e);
-                obj.SubmitChanges();
+                db.Electritions.InsertOnSubmit(e);
+                db.SubmitChanges();
             }
             return RedirectToAction("/admin1", "Admin");
         }
@@ -145,8 +145,8 @@ namespace norvador.Controllers
                 HttpPostedFileBase pic = Request.Files["pic"];
                 pic.SaveAs(Server.MapPath("~/Content/Workers/" + Path.GetFileName(pic.FileName)));
                 e.pic = "../../Content/Workers/" + Path.GetFileName(pic.FileName);
-                obj.Electritions.InsertOnSubmit(new Electrition { Name = e.Name, Age = e.Age, pic = e.pic, type = "Plumber" });
-                obj.SubmitChanges();
+                db.Electritions.InsertOnSubmit(new Electrition { Name = e.Name, Age = e.Age, pic = e.pic, type = "Plumber" });
+                db.SubmitChanges();
             }
             return RedirectToAction("/admin1", "Admin");
         }
@@ -157,28 +157,28 @@ namespace norvador.Controllers
                 HttpPostedFileBase pic = Request.Files["pic"];
                 pic.SaveAs(Server.MapPath("~/Content/Workers/" + Path.GetFileName(pic.FileName)));
                 e.pic = "~\\Content\\Workers\\" + Path.GetFileName(pic.FileName);
-                obj.Electritions.InsertOnSubmit(new Electrition { Name = e.Name, Age = e.Age, pic = e.pic, type = "Carpenter" });
-                obj.SubmitChanges();
+                db.Electritions.InsertOnSubmit(new Electrition { Name = e.Name, Age = e.Age, pic = e.pic, type = "Carpenter" });
+                db.SubmitChanges();
             }
             return RedirectToAction("/admin1", "Admin");
         }
         public ActionResult AllWorkers()
         {
-            List<Electrition> w = obj.Electritions.ToList();
+            List<Electrition> w = db.Electritions.ToList();
             return View(w);
         }
         public ActionResult DeleteWorker(int id)
         {
             if (Session["admin"] != null)
             {
-                obj.Electritions.DeleteOnSubmit(obj.Electritions.Where(x => x.Id == id).First());
-                obj.SubmitChanges();
+                db.Electritions.DeleteOnSubmit(db.Electritions.Where(x => x.Id == id).First());
+                db.SubmitChanges();
             }
             return RedirectToAction("/AllWorkers","Admin");
         }
         public ActionResult UpdateWorker(int id)
         {
-            Electrition w = obj.Electritions.Where(x => x.Id == id).First();
+            Electrition w = db.Electritions.Where(x => x.Id == id).First();
 
             return View(w);
         }
@@ -186,10 +186,10 @@ namespace norvador.Controllers
         {
             if (Session["admin"] != null)
             {
-                Electrition w = obj.Electritions.Where(x => x.Id == e.Id).First();
+                Electrition w = db.Electritions.Where(x => x.Id == e.Id).First();
                 w.Name = e.Name;
                 w.Age = e.Age;
-                obj.SubmitChanges();
+                db.SubmitChanges();
             }
 
             return RedirectToAction("/AllWorkers", "Admin");

@@ -100,12 +100,12 @@ namespace norvador.Controllers
         {
             if (id == 1)
             {
-                ViewBag.b = "Username already Exists...!";
+                ViewBag.message = "Username already Exists...!";
 
             }
             else
             {
-                ViewBag.b = "";
+                ViewBag.message = "";
             }
             return View();
         }
